@@ -1,0 +1,16 @@
+using VELTEVIK.Contracts.ConfigRepository;
+
+namespace VELTEVIK.PersonRepository.UnitTest
+{
+    public class ConfigRepositoryFake : IConfigRepository 
+    {
+        public ConfigRepositoryFake()
+        {
+            PersonsFilePath = @"..\..\..\..\..\bin\Persons.xml";
+            PictureFilePath = @"..\..\..\..\..\res\images\";
+        }
+        public string PersonsFilePath { get; set; }
+
+        public string PictureFilePath { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace VELTEVIK.PersonService.UnitTest
+{
+	[TestClass]
+	public class PersonServiceTest
+	{
+		PersonRepositoryFake _personRepository;
+
+		[TestInitialize]
+		public void Startup()
+		{
+			_personRepository = new PersonRepositoryFake();
+		}
+
+		[TestMethod]
+		public void PersonServiceCanGetPersonsFromService()
+		{
+			var _personService = new MyPersonService(_personRepository);
+			var persons = _personService.GetPersons();
+
+			Assert.IsTrue(persons.Count > 0);
+		}
+
+		[TestMethod]
+		public void PersonServiceCanGetPersonFromServiceById()
+		{
+			var _personService = new MyPersonService(_personRepository);
+
+			var person = _personService.GetPersonById("5");
+			Assert.IsNotNull(person);
+			Assert.IsTrue(person.Id == "5");
+		}
+	}
+}
