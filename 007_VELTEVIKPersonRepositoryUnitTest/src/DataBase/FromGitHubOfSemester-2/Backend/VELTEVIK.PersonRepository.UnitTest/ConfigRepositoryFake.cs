@@ -6,8 +6,8 @@ namespace VELTEVIK.PersonRepository.UnitTest
     {
         public ConfigRepositoryFake()
         {
-            PersonsFilePath = @"..\..\..\..\..\bin\Persons.xml";
-            PictureFilePath = @"..\..\..\..\..\res\images\";
+            PersonsFilePath = "Persons.xml";
+            PictureFilePath = "images/";
         }
         public string PersonsFilePath { get; set; }
 

@@ -1,0 +1,8 @@
+namespace VELTEVIK.Contracts.ConfigRepository
+{
+    public interface IConfigRepository
+    {
+        string PersonsFilePath { get; }
+        string PictureFilePath { get; }
+    }
+}

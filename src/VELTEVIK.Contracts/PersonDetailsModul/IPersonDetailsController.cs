@@ -1,0 +1,8 @@
+namespace VELTEVIK.Contracts.PersonDetailsModul
+{
+    public interface IPersonDetailsController
+    {
+        IPersonDetailsView View { get; }
+        void Run();
+    }
+}

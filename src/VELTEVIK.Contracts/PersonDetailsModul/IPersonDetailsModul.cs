@@ -1,0 +1,8 @@
+using Microsoft.Practices.Composite.Modularity;
+
+namespace VELTEVIK.Contracts.PersonDetailsModul
+{
+    public interface IPersonDetailsModul : IModule
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace VELTEVIK.Contracts.PersonDetailsModul
+{
+    public interface IPersonDetailsView
+    {
+        IPersonDetailsViewModel Model { get; set; }
+    }
+}

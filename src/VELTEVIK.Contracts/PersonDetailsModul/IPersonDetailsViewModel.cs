@@ -1,0 +1,6 @@
+namespace VELTEVIK.Contracts.PersonDetailsModul
+{
+    public interface IPersonDetailsViewModel
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace VELTEVIK.Contracts.PersonListModul
+{
+    public interface IPersonListController
+    {
+        IPersonListView View { get; }
+        void Run();
+    }
+}

@@ -1,0 +1,8 @@
+using Microsoft.Practices.Composite.Modularity;
+
+namespace VELTEVIK.Contracts.PersonListModul
+{
+    public interface IPersonListModul : IModule
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace VELTEVIK.Contracts.PersonListModul
+{
+    public interface IPersonListView
+    {
+        IPersonListViewModel Model { get; set; }
+    }
+}

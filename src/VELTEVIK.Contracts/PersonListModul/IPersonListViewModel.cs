@@ -1,0 +1,6 @@
+namespace VELTEVIK.Contracts.PersonListModul
+{
+    public interface IPersonListViewModel
+    {
+    }
+}

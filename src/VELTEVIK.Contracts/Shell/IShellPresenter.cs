@@ -1,0 +1,7 @@
+namespace VELTEVIK.Contracts.Shell
+{
+    public interface IShellPresenter
+    {
+        IShellView View { get; }
+    }
+}

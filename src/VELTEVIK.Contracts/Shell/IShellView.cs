@@ -1,0 +1,7 @@
+namespace VELTEVIK.Contracts.Shell
+{
+    public interface IShellView
+    {
+        void ShowView();
+    }
+}
