@@ -42,16 +42,16 @@ namespace VELTEVIK
             Container.RegisterType<IPersonRepository, MyPersonRepository>();
 
             //PersonService
-            Container.RegisterType<IPersonService, PersonService>();
+            Container.RegisterType<IPersonService, MyPersonService>();
 
             //PersonListModul
-            Container.RegisterType<IPersonListModul, PersonListModul>();
+            Container.RegisterType<IPersonListModul, PersonListModul.PersonListModul>();
             Container.RegisterType<IPersonListController, PersonListController>();
             Container.RegisterType<IPersonListView, PersonListView>();
             Container.RegisterType<IPersonListViewModel, PersonListViewModel>();
 
             //PersonDetailsModul
-            Container.RegisterType<IPersonDetailsModul, PersonDetailsModul>();
+            Container.RegisterType<IPersonDetailsModul, PersonDetailsModul.PersonDetailsModul>();
             Container.RegisterType<IPersonDetailsController, PersonDetailsController>();
             Container.RegisterType<IPersonDetailsView, PersonDetailsView>();
             Container.RegisterType<IPersonDetailsViewModel, PersonDetailsViewModel>();

@@ -1,5 +1,7 @@
 using System.IO;
+using System.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using VELTEVIK.ConfigRepository;
 
 namespace VELTEVIK.PersonRepository.UnitTest
 {
@@ -15,6 +17,14 @@ namespace VELTEVIK.PersonRepository.UnitTest
                 Assert.IsFalse(string.IsNullOrEmpty(person.Lastname));
                 Assert.AreEqual(Path.GetFullPath("images/" + person.Id + ".png"), person.Picture);
             }
+        }
+
+        [TestMethod]
+        public void ProgramSettingsFromAppConfigLeadToTheSpeakers()
+        {
+            var person = new MyPersonRepository(new AppConfigRepository()).GetPersons().First();
+
+            Assert.AreEqual(Path.GetFullPath("images/" + person.Id + ".png"), person.Picture);
         }
     }
 }
