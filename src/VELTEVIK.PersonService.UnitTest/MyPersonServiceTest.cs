@@ -30,7 +30,7 @@ namespace VELTEVIK.PersonService.UnitTest
 
       var person = _service.GetPersonById(id);
 
-      Assert.IsTrue(person.Id == "5");
+      Assert.IsTrue(person.Id == id);
     }
   }
 }
