@@ -16,8 +16,8 @@ namespace VELTEVIK.PersonService.UnitTest
 		[TestMethod]
 		public void PersonServiceCanGetPersonsFromService()
 		{
-			var _personService = new MyPersonService(_personRepository);
-			var persons = _personService.GetPersons();
+			var personService = new MyPersonService(_personRepository);
+			var persons = personService.GetPersons();
 
 			Assert.IsTrue(persons.Count > 0);
 		}
@@ -25,9 +25,9 @@ namespace VELTEVIK.PersonService.UnitTest
 		[TestMethod]
 		public void PersonServiceCanGetPersonFromServiceById()
 		{
-			var _personService = new MyPersonService(_personRepository);
+			var personService = new MyPersonService(_personRepository);
 
-			var person = _personService.GetPersonById("5");
+			var person = personService.GetPersonById("5");
 			Assert.IsNotNull(person);
 			Assert.IsTrue(person.Id == "5");
 		}
